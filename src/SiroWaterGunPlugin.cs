@@ -2,15 +2,15 @@ using BepInEx;
 using HarmonyLib;
 using OtherLoader;
 using System.Reflection;
-using UnityEngine.UI;
-using UnityEngine;
-using Sodalite.Api;
 using System.IO;
 
 namespace MelleRen.SiroWaterGun
 {
+    [BepInPlugin("MelleRen.SiroWaterGun", "SiroWaterGun", "1.0.0")]
     public partial class SiroWaterGunPlugin : BaseUnityPlugin
     {
+        private static readonly string BasePath;
+        internal new static BepInEx.Logging.ManualLogSource Logger;
         /// <summary>
         /// Runs once before any instance exists, so BasePath is set before Awake uses it.
         /// </summary>
